@@ -53,7 +53,8 @@ public class InteractiveSound : MonoBehaviour
 
     private void CreateAudioSource()
     {
-        source = gameObject.AddComponent<AudioSource>();
+        if (source == null)
+            source = gameObject.AddComponent<AudioSource>();
         // Settings are copied once per enable, so later inspector edits take effect only after
         // re-enabling.
         source.minDistance = audioConfig.minDistance;

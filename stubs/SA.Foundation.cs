@@ -1,4 +1,4 @@
-// Stand-in for the SA Foundation plugin: PopUp.cs imports this namespace and calls nothing in it.
+// Stand-in for the SA Foundation plugin.
 namespace SA.Foundation.Templates
 {
 }

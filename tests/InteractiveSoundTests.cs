@@ -41,6 +41,9 @@ public class InteractiveSoundTests
         var gameObject = new GameObject();
         gameObject.AddComponent<InteractiveTransform>();
         var sound = gameObject.AddComponent<InteractiveSound>();
+        sound.enabled = false;
+        sound.audioConfig.volume = 0;
+        sound.enabled = true;
         var source = gameObject.GetComponent<AudioSource>();
         Assert.Equal(sound.audioConfig.maxDistance, source.maxDistance);
         Assert.Equal(sound.audioConfig.volume, source.volume);
